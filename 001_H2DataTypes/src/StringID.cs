@@ -1,0 +1,51 @@
+using System;
+
+namespace H2.DataTypes
+
+{
+	[Serializable]
+	public class StringID
+	{
+		private Char[] chars;
+		private Int16 _length;
+
+		public Int16 Length
+		{
+			get { return _length; }
+		}
+
+		public StringID()
+		{
+			chars = new Char[128];
+			_length = 128;
+		}
+
+		public StringID(string name)
+		{
+			// The name must be at least 128 characters or this throws; only the first 128 are
+			// kept, while the length counts the whole name without trailing nulls.
+			chars = name.ToCharArray(0, 128);
+			_length = (Int16)name.TrimEnd('\0').Length;
+		}
+
+		public new string ToString()
+		{
+			return new string(chars, 0, Length);
+		}
+
+		public Char[] ToCharArray()
+		{
+			return chars;
+		}
+
+		public void Rename(string newName)
+		{
+			Char[] Data = newName.ToCharArray();
+			// Pads with null characters, or cuts names over 128 characters, so the buffer stays
+			// 128 long.
+			System.Array.Resize<Char>(ref Data, 128);
+			chars = Data;
+			_length = (Int16)newName.Length;
+		}
+	}
+}
