@@ -28,6 +28,10 @@ public class DataTypesTests
 		Assert.Equal(128, id.ToCharArray().Length);
 		Assert.Equal("shotgun", id.ToString());
 		Assert.Throws<ArgumentOutOfRangeException>(() => new StringID("weapon"));
+		Assert.Equal(new string('q', 128), new StringID(new string('q', 130)).ToString());
+		id.Rename(new string('r', 200));
+		Assert.Equal(128, id.Length);
+		Assert.Equal(new string('r', 128), id.ToString());
 	}
 
 	[Fact]

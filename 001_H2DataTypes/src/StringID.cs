@@ -23,9 +23,9 @@ namespace H2.DataTypes
 		public StringID(string name)
 		{
 			// The name must be at least 128 characters or this throws; only the first 128 are
-			// kept, while the length counts the whole name without trailing nulls.
+			// kept, and the length counts them without trailing nulls.
 			chars = name.ToCharArray(0, 128);
-			_length = (Int16)name.TrimEnd('\0').Length;
+			_length = (Int16)new string(chars).TrimEnd('\0').Length;
 		}
 
 		public new string ToString()
@@ -45,7 +45,7 @@ namespace H2.DataTypes
 			// 128 long.
 			System.Array.Resize<Char>(ref Data, 128);
 			chars = Data;
-			_length = (Int16)newName.Length;
+			_length = (Int16)Math.Min(newName.Length, 128);
 		}
 	}
 }
