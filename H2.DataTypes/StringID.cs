@@ -40,11 +40,10 @@ namespace H2.DataTypes
 
 		public void Rename(string newName)
 		{
-			Char[] Data = newName.ToCharArray();
+			chars = newName.ToCharArray();
 			// Pads with null characters, or cuts names over 128 characters, so the buffer stays
 			// 128 long.
-			System.Array.Resize<Char>(ref Data, 128);
-			chars = Data;
+			Array.Resize(ref chars, 128);
 			_length = (Int16)Math.Min(newName.Length, 128);
 		}
 	}
