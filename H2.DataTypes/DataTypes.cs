@@ -8,7 +8,7 @@ namespace H2.DataTypes
 	public enum RawLocations : int
 	{
 		/// <summary>
-		/// Internal and Unknown have no summary; Internal is zero, the default.
+		/// Internal; zero, the default
 		/// </summary>
 		Internal,
 		/// <summary>
